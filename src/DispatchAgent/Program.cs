@@ -1,6 +1,8 @@
 using System;
 using System.ServiceProcess;
 
+[assembly: log4net.Config.XmlConfigurator()]
+
 namespace DispatchAgent
 {
 	static class Program

@@ -37,4 +37,44 @@ namespace BRIRONIX.Entity.Msg
         [System.Runtime.Serialization.EnumMemberAttribute(Value="3")]
         _3 = 3,
     }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OBDocument", Namespace="http://schemas.datacontract.org/2004/07/BRIRONIX.Entity.Msg")]
+    public partial class OBDocument : object
+    {
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OriOBMsg", Namespace="http://schemas.datacontract.org/2004/07/BRIRONIX.Entity.Msg")]
+    public partial class OriOBMsg : object
+    {
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OBRecipient", Namespace="http://schemas.datacontract.org/2004/07/BRIRONIX.Entity.Msg")]
+    public partial class OBRecipient : object
+    {
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OBNotify", Namespace="http://schemas.datacontract.org/2004/07/BRIRONIX.Entity.Msg")]
+    public partial class OBNotify : object
+    {
+    }
+
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TrackRec", Namespace="http://schemas.datacontract.org/2004/07/BRIRONIX.Entity.Msg")]
+    public partial class TrackRec : object
+    {
+    }
 }
