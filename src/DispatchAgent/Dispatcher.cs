@@ -179,6 +179,8 @@ namespace DispatchAgent
 			_scheduleTimer.Enabled = false;
 			_adSyncTimer.Enabled = false;
 			_purgeTimer.Enabled = false;
+			_queueTimer.Enabled = false;
+			_purgeLogs.Enabled = false;
 
 			CloseWCFConnection();
 		}
@@ -542,7 +544,7 @@ namespace DispatchAgent
 
 		private void _purgeLogs_Elapsed(object sender, ElapsedEventArgs e)
 		{
-			_purgeLogs.Start();
+			_purgeLogs.Stop();
 			try
 			{
 				log.Debug("[PurgeLogElapsed]Elapsed");
