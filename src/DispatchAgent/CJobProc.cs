@@ -51,7 +51,7 @@ namespace DispatchAgent
 				// A job number with no case here does nothing and just restarts the timer.
 				switch (job)
 				{
-					case 1:
+					case (int)DispatchAgent.JobType.Email:
 						log.Debug("[CheckQ]Call service to get and send email");
 
 						QJob emailJob = proxy.GetEmailQueue();
@@ -61,35 +61,35 @@ namespace DispatchAgent
 							proxy.SendMessage(emailJob, (int)DispatchAgent.JobType.Email);
 						}
 						break;
-					case 4:
+					case (int)DispatchAgent.JobType.Ftp:
 						QJob ftpJob = proxy.GetFtpQueue();
 						if (ftpJob != null)
 						{
 							proxy.SendMessage(ftpJob, (int)DispatchAgent.JobType.Ftp);
 						}
 						break;
-					case 3:
+					case (int)DispatchAgent.JobType.Http:
 						QJob httpJob = proxy.GetHttpQueue();
 						if (httpJob != null)
 						{
 							proxy.SendMessage(httpJob, (int)DispatchAgent.JobType.Http);
 						}
 						break;
-					case 5:
+					case (int)DispatchAgent.JobType.File:
 						QJob fileJob = proxy.GetFileQueue();
 						if (fileJob != null)
 						{
 							proxy.SendMessage(fileJob, (int)DispatchAgent.JobType.File);
 						}
 						break;
-					case 6:
+					case (int)DispatchAgent.JobType.Print:
 						QJob printJob = proxy.GetPrintQueue();
 						if (printJob != null)
 						{
 							proxy.SendMessage(printJob, (int)DispatchAgent.JobType.Print);
 						}
 						break;
-					case 11:
+					case (int)DispatchAgent.JobType.Internal:
 						QJob internalJob = proxy.GetInternalQueue();
 						if (internalJob != null)
 						{
