@@ -29,7 +29,7 @@ namespace DispatchAgent
 		/// </summary>
 		private bool _isDebug = Convert.ToBoolean(ConfigurationManager.AppSettings["PurgeDebug"].ToString());
 		#region Timers
-		System.Timers.Timer _queueTimer = new Timer();
+		System.Timers.Timer _statusTimer = new Timer();
 		System.Timers.Timer _scheduleTimer = new System.Timers.Timer();
 		System.Timers.Timer _adSyncTimer = new System.Timers.Timer();
 		System.Timers.Timer _purgeTimer = new System.Timers.Timer();
@@ -69,7 +69,7 @@ namespace DispatchAgent
 				endPoint = new EndpointAddress(_server);
 
 				_scheduleTimer.Elapsed += new ElapsedEventHandler(OnElapsed);
-				_queueTimer.Elapsed += new ElapsedEventHandler(_queueTimer_Elapsed);
+				_statusTimer.Elapsed += new ElapsedEventHandler(_statusTimer_Elapsed);
 				_adSyncTimer.Elapsed += new ElapsedEventHandler(_adSyncTimer_Elapsed);
 				_purgeTimer.Elapsed += new ElapsedEventHandler(_purgeTimer_Elapsed);
 				_purgeLogs.Elapsed += new ElapsedEventHandler(_purgeLogs_Elapsed);
@@ -91,12 +91,12 @@ namespace DispatchAgent
 		/// Pings the server and refreshes the online flag that the schedule, sync and purge timers
 		/// check.
 		/// </summary>
-		private void _queueTimer_Elapsed(object sender, ElapsedEventArgs e)
+		private void _statusTimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
-			_queueTimer.Stop();
+			_statusTimer.Stop();
 			try
 			{
-				lock (this._queueTimer)
+				lock (this._statusTimer)
 				{
 					ServerStatus();
 				}
@@ -110,7 +110,7 @@ namespace DispatchAgent
                 // The 5 s sleep plus the 5 s interval set in OnStart spaces pings about 10 s
                 // apart, plus request time.
                 System.Threading.Thread.Sleep(5000);
-                _queueTimer.Start();
+                _statusTimer.Start();
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace DispatchAgent
 				_purgeInterval = Convert.ToInt32(ConfigurationManager.AppSettings["PurgeInterval"]);
 
 				TimeSpan purgeInterval = TimeSpan.FromMinutes(_purgeInterval);
-				TimeSpan queueInterval = TimeSpan.FromSeconds(5);
+				TimeSpan statusInterval = TimeSpan.FromSeconds(5);
 				TimeSpan scheduleInterval = TimeSpan.FromSeconds(_interval);
 				TimeSpan syncInterval = TimeSpan.FromMinutes(_syncInterval);
 
@@ -145,8 +145,8 @@ namespace DispatchAgent
 				_purgeTimer.Interval = purgeInterval.TotalMilliseconds;
 				_purgeTimer.Enabled = true;
 				
-				_queueTimer.Interval = queueInterval.TotalMilliseconds;
-				_queueTimer.Enabled = true;
+				_statusTimer.Interval = statusInterval.TotalMilliseconds;
+				_statusTimer.Enabled = true;
 				
 				// Delegates run in the order added: email, file, FTP, HTTP, internal, print. An
 				// exception in one skips the rest for that tick.
@@ -179,7 +179,7 @@ namespace DispatchAgent
 			_scheduleTimer.Enabled = false;
 			_adSyncTimer.Enabled = false;
 			_purgeTimer.Enabled = false;
-			_queueTimer.Enabled = false;
+			_statusTimer.Enabled = false;
 			_purgeLogs.Enabled = false;
 
 			CloseWCFConnection();
