@@ -250,11 +250,11 @@ namespace DispatchAgent
 							{
 								// Each item is "path|user|password". Fewer than three fields
 								// throws, which ends the remaining items for this run.
-								string[] these = result[i].ToString().Split('|');
+								string[] fields = result[i].ToString().Split('|');
 
-								string path = these[0].ToString();
-								string user = these[1].ToString();
-								string pwd = these[2].ToString();
+								string path = fields[0];
+								string user = fields[1];
+								string pwd = fields[2];
 
 								PurgeItems(path, user, pwd);
 							}
@@ -417,8 +417,8 @@ namespace DispatchAgent
 			Uri uri = new Uri(ConfigurationManager.AppSettings["Server"].ToString());
 
 			string path = uri.AbsolutePath;
-			string path1 = "/retrievep.aspx";
-			string url = uri.OriginalString.Replace(path, path1);
+			string pingPath = "/retrievep.aspx";
+			string url = uri.OriginalString.Replace(path, pingPath);
 			// A net.tcp address has no HTTP page, so the ping goes to plain http on port 2372 of
 			// the same host.
 			if (uri.Scheme == "net.tcp")
@@ -429,7 +429,7 @@ namespace DispatchAgent
 					Host = uri.Host,
 					Port = 2372,
 					Scheme = "http",
-					Path = path1
+					Path = pingPath
 				};
 				url = builder.Uri.ToString();
 				log.Debug("new uri: " + url);
@@ -440,9 +440,9 @@ namespace DispatchAgent
 
 			try
 			{
-				using(HttpWebResponse response1 = (HttpWebResponse)request.GetResponse())
+				using(HttpWebResponse response = (HttpWebResponse)request.GetResponse())
 				{
-					if (response1.StatusCode == HttpStatusCode.OK)
+					if (response.StatusCode == HttpStatusCode.OK)
 					{
 						_IsServerOnline = true;
 					}
