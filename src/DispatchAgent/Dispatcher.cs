@@ -1,17 +1,12 @@
 using System;
-using System.Linq;
 using System.ServiceProcess;
 using System.Configuration;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Timers;
-using System.Linq.Expressions;
 using System.Net;
-using System.Web;
 using BRIRONIX.Network.IO;
 using DispatchAgent.ASMXDispatcher;
-using System.IO;
-using StreamReader = System.IO.StreamReader;
 
 namespace DispatchAgent
 {
