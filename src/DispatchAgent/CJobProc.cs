@@ -101,7 +101,7 @@ namespace DispatchAgent
 			catch (Exception ex)
 			{
 				// Errors go to the Windows event log as id 41 and polling carries on.
-				EventLog.WriteEntry("Dispatcher", String.Format("JobProc {0}: {1}", job.ToString(), ex.Message), EventLogEntryType.Error, 41);
+				EventLog.WriteEntry("Dispatcher", String.Format("JobProc {0}: {1}", job, ex.Message), EventLogEntryType.Error, 41);
 			}
 			finally
 			{
